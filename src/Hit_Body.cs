@@ -10,17 +10,20 @@ public class Hit_Body : AS_BulletHiter {
 		if(RootObject.GetComponent<Status>()){
 			RootObject.GetComponent<Status>().ApplyDamage(bullet.Damage, bullet.transform.forward * bullet.HitForce, Random.Range(0, 2));
 			
-			Destroy(bullet);
+			Destroy(bullet.gameObject);
 		}
-		transform.gameObject.GetComponent<Enemy2>().enabled = false;
-		// Plays the death clip at 35% speed, so it runs slowed.
-		animation["Die_knocked_backward"].speed = 0.35f;
-		gameObject.animation.Play("Die_knocked_backward");		
+		bool alive = transform.gameObject.GetComponent<Enemy2>().enabled;
+		if(alive){
+			transform.gameObject.GetComponent<Enemy2>().enabled = false;
+			// Plays the death clip at 35% speed, so it runs slowed.
+			animation["Die_knocked_backward"].speed = 0.35f;
+			gameObject.animation.Play("Die_knocked_backward");		
 		
-		gameObject.GetComponent<SWS.splineMove>().pathContainer = null;
-		gameObject.GetComponent<SWS.splineMove>().enabled = false;
+			gameObject.GetComponent<SWS.splineMove>().pathContainer = null;
+			gameObject.GetComponent<SWS.splineMove>().enabled = false;
 		
-		animation.wrapMode = WrapMode.Once;
+			animation.wrapMode = WrapMode.Once;
+		}
 				
       AddAudio(hit.point);
 
@@ -30,7 +33,7 @@ public class Hit_Body : AS_BulletHiter {
 		Debug.Log("hit name is = " + hit);
 		Debug.Log("hit name is = " + bulet);
 		
-		GamePlayScript.dieEnemy ++;
+		if(alive) GamePlayScript.dieEnemy ++;
 		
    }
 }
